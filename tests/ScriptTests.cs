@@ -4,10 +4,10 @@ using UnityEngine;
 using Xunit;
 
 // The stand-in's state is global: one class, so the tests run one at a time.
-public class JobTests {
+public class ScriptTests {
 	readonly StringWriter output = new StringWriter();
 
-	public JobTests (){
+	public ScriptTests (){
 		GameObject.all.Clear();
 		Application.platform = RuntimePlatform.LinuxPlayer;
 		Console.SetOut(output);
